@@ -2,9 +2,7 @@ namespace Model.Eume
 {
     public enum MouseType
     {
-        /// <summary>
-        /// Win32 mouse_event flags, combinable by OR; for example ABSOLUTE|MOVE is 0x8001.
-        /// </summary>
+        // Win32 mouse_event flags, combinable by OR; for example ABSOLUTE|MOVE is 0x8001.
         MOUSEEVENTF_MOUSEMOVE = 0x0001,
         MOUSEEVENTF_LEFTDOWN = 0x0002,
         MOUSEEVENTF_LEFTUP = 0x0004,
